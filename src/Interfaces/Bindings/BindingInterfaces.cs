@@ -34,6 +34,20 @@ namespace Neo.ApplicationFramework.Interfaces.Bindings
     }
 
     /// <summary>
+    /// Represents a binding source info (property) provided by an <see cref="IDataSource"/>.
+    /// </summary>
+    public interface IBindingSourceInfo
+    {
+    }
+
+    /// <summary>
+    /// Represents the binding target info of a bindable object, that a binding source info is bound to.
+    /// </summary>
+    public interface IBindingTargetInfo
+    {
+    }
+
+    /// <summary>
     /// Represents a source of available data binding items.
     /// </summary>
     [SuppressMessage("Microsoft.Design", "CA1715:IdentifiersShouldHaveCorrectPrefix", MessageId = "Source", Justification = "By Design now called Alias")]
