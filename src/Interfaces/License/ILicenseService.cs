@@ -1,7 +1,7 @@
 namespace Neo.ApplicationFramework.Interfaces.License
 {
     /// <summary>
-    /// interface for implementing a license service, extended by <see cref="ILicenseServiceIDE"/> in Neo NeoStudio
+    /// interface for implementing a license service, extended for the IDE by <see cref="ILicenseServiceIDE"/>
     /// </summary>
     public interface ILicenseService
     {
